@@ -20,11 +20,11 @@ internal sealed class _SmallBasicProgram
             // Threshold is inclusive, so exactly 80 prints "Passed!"; 70 to 79 fail.
             if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(score >= (Microsoft.SmallBasic.Library.Primitive)80d))
             {
-                Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"Passed!");
+                Microsoft.SmallBasic.Library.TextWindow.WriteLine("Passed!");
             }
             else
             {
-                Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"Failed");
+                Microsoft.SmallBasic.Library.TextWindow.WriteLine("Failed");
             }
 
             score += (Microsoft.SmallBasic.Library.Primitive)1d;
